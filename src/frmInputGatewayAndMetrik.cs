@@ -18,6 +18,14 @@ namespace NetworkTrayTool
         #region Initial
 
         /// <summary>
+        /// Form für die Eingabe eines neuen Gateways, mit automatischer Metrik
+        /// </summary>
+        public frmInputGatewayAndMetrik(string Caption, string TextActionButton)
+            : this(Caption, TextActionButton, string.Empty, 0)
+        {
+        }
+
+        /// <summary>
         /// Form für die Eingabe einer Gatewayadresse
         /// </summary>
         /// <param name="Caption">Überschrift</param>

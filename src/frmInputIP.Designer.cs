@@ -20,6 +20,9 @@ namespace NetworkTrayTool {
 		
 		public string IPAddressResult { get; private set; }
 
+		public frmInputIP(string Caption, string TextActionButton) : this(Caption, TextActionButton, string.Empty) {
+		}
+
 		public frmInputIP(string Caption, string TextActionButton, string IPAddress) {
 			//
 			// Required for Windows Form Designer support

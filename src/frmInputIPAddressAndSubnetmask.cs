@@ -25,6 +25,11 @@ namespace NetworkTrayTool
 
         public string SubnetMaskResult { get; private set; }
 
+        public frmInputIPAddressAndSubnetMask(string Caption, string TextActionButton)
+            : this(Caption, TextActionButton, string.Empty, string.Empty)
+        {
+        }
+
         public frmInputIPAddressAndSubnetMask(string Caption, string TextActionButton, string IPAddress, string SubnetMask)
         {
             InitializeComponent();
