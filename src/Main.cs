@@ -347,10 +347,11 @@ namespace NetworkTrayTool
             if (id.IsAuthenticated)
             {
                 WindowsPrincipal p = new WindowsPrincipal(id);
-                // Group membership through the well-known SIDs: S-1-5-32-556 is Network
-                // Configuration Operators and S-1-5-32-544 is Administrators. Either group allows
-                // IP and DHCP changes. An identity that is not authenticated gets false.
-                return p.IsInRole(new SecurityIdentifier("S-1-5-32-556")) || p.IsInRole(new SecurityIdentifier("S-1-5-32-544"));
+                // Group membership through the well-known groups: RID 556 of the built-in domain
+                // (S-1-5-32-556) is Network Configuration Operators and the Administrator role is
+                // S-1-5-32-544. Either group allows IP and DHCP changes. An identity that is not
+                // authenticated gets false.
+                return p.IsInRole(556) || p.IsInRole(WindowsBuiltInRole.Administrator);
             }
             else
             {
@@ -368,7 +369,7 @@ namespace NetworkTrayTool
             if (id.IsAuthenticated)
             {
                 WindowsPrincipal p = new WindowsPrincipal(id);
-                return p.IsInRole(new SecurityIdentifier("S-1-5-32-544"));
+                return p.IsInRole(WindowsBuiltInRole.Administrator);
             }
             else
             {

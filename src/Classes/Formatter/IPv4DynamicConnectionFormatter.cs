@@ -4,7 +4,6 @@ using NetworkTrayTool.Classes.Mappings;
 using NetworkTrayTool.Classes.Interfaces;
 using NetworkTrayTool.Language;
 using NetworkTrayTool.Config;
-using NetworkTrayTool.Classes.Renderer;
 
 
 namespace NetworkTrayTool.Classes.Formatter
@@ -70,7 +69,7 @@ namespace NetworkTrayTool.Classes.Formatter
             }
             // The two checks compare against different values, so at most one overrides the
             // default.
-            if (Connection.NetBIOSOptions == Connection.NetBiosOptions.UseDHCPServerSetting)
+            if (Connection.NetBIOSOptions == Connection.NetBiosOptions.EnableNetbiosViaDhcp)
             {
                 netBIOSActive = AppText.GetValueFromKey("YesViaDHCP");
             }

@@ -61,7 +61,7 @@ namespace NetworkTrayTool.Classes.Formatter
                 netbios = Language.AppText.GetValueFromKey("Yes");
 
             // The two checks exclude each other, so their order does not matter.
-            if (Connection.NetBIOSOptions == Connection.NetBiosOptions.UsingDHCP)
+            if (Connection.NetBIOSOptions == Connection.NetBiosOptions.EnableNetbiosViaDhcp)
                 netbios = Language.AppText.GetValueFromKey("YesViaDHCP");
                 
             // The NetBIOS row always comes last and is always present.
