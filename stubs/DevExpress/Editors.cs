@@ -65,6 +65,8 @@ namespace DevExpress.XtraEditors
 
         void Bound()
         {
+            // The NumericUpDown's constructor validates its text before Properties exists.
+            if (Properties == null) return;
             decimal bounded = Math.Min(Math.Max(Value, Properties.MinValue), Properties.MaxValue);
             if (bounded != Value) Value = bounded;
         }

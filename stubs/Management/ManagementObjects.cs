@@ -48,8 +48,13 @@ namespace System.Management
         internal void Set(string name, object value)
         {
             PropertyData property = Find(name);
-            if (property == null) properties.Add(new PropertyData(name, Store.CimTypeOf(value), value));
+            if (property == null) Add(new PropertyData(name, Store.CimTypeOf(value), value));
             else property.Value = value;
+        }
+
+        internal void Add(PropertyData property)
+        {
+            properties.Add(property);
         }
 
         public IEnumerator GetEnumerator()
@@ -133,7 +138,7 @@ namespace System.Management
             {
                 KeyName = stored.KeyName;
                 foreach (PropertyData property in stored.Properties)
-                    base.Properties.Set(property.Name, property.Value);
+                    base.Properties.Add(new PropertyData(property.Name, property.CimType, property.Value));
             }
         }
 
