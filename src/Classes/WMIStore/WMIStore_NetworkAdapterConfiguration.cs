@@ -96,11 +96,13 @@ namespace NetworkTrayTool.Classes.WMIStore
         }
 
         /// <summary>
-        /// Null clears the static list, so the DNS servers come from DHCP again.
+        /// Null clears the static list, so the DNS servers come from DHCP again. Empty entries,
+        /// such as an unfilled secondary server, are left out.
         /// </summary>
         public bool SetDNSServer(string[] DNSServerSearchOrder)
         {
-            return Invoke(new ManagementObject(_MngPath), "SetDNSServerSearchOrder", "DNSServerSearchOrder", DNSServerSearchOrder);
+            string[] servers = DNSServerSearchOrder == null ? null : DNSServerSearchOrder.Where(m => !String.IsNullOrEmpty(m)).ToArray();
+            return Invoke(new ManagementObject(_MngPath), "SetDNSServerSearchOrder", "DNSServerSearchOrder", servers);
         }
 
         public bool SetDNSDomain(string DNSDomain)
