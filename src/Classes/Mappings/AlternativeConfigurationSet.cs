@@ -112,8 +112,8 @@ namespace NetworkTrayTool.Classes.Mappings {
             return RetArray;
         }
         /// <summary>
-        /// Each section spans 21 plus the length byte at offset 8, so length 4 gives 25 bytes. A
-        /// section running past the end of the data throws.
+        /// Each section spans 20 plus the length byte at offset 8, so length 4 gives 24 bytes, as
+        /// GetBlock writes them. A section running past the end of the data throws.
         /// </summary>
         private List<byte[]> GetRawDataSections(byte[] RawData) {
             
@@ -124,7 +124,7 @@ namespace NetworkTrayTool.Classes.Mappings {
             while(Counter < RawData.Length) {
                 BlockStart = Counter;
                 Counter = Counter + (4 + 4); // Add quadruple zero byte count (4), type (1) & Block length(1) & zero-value (8)
-                BlockLength = RawData[Counter++]; // Count up	
+                BlockLength = RawData[Counter];
                 Counter = Counter + BlockLength + (8 + 4);
                 byte[] ba = new byte[Counter - BlockStart];
                 for(int i = 0; i < (Counter - BlockStart); i++) {
