@@ -438,9 +438,14 @@ namespace NetworkTrayTool
             Quit();
         }
 
+        /// <summary>
+        /// The tray icon is taken away before the message loop ends; Mono's would otherwise be
+        /// removed by its finalizer after the display connection is closed, which fails.
+        /// </summary>
         void Quit()
         {
             mng.Dispose();
+            notifyIcon1.Visible = false;
             Application.Exit();
         }
 
@@ -616,8 +621,8 @@ namespace NetworkTrayTool
 
         private void uxNetworkMenu_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         { 
-            uxShowApp.Visible = (this.WindowState == FormWindowState.Minimized);
-            uxHideApp.Visible = !(this.WindowState == FormWindowState.Minimized); 
+            uxShowApp.Visible = !this.Visible;
+            uxHideApp.Visible = this.Visible;
         }
 
         private void uxHideApp_Click(object sender, EventArgs e)
@@ -712,11 +717,12 @@ namespace NetworkTrayTool
 
         /// <summary>
         /// Showing the window rebuilds the list and starts watching for adapter events. Hiding it
-        /// stops watching, so no events are handled while the window is in the tray.
+        /// stops watching, so no events are handled while the window is in the tray. Visible tells
+        /// which it is: Mono keeps no Minimized state for a hidden window.
         /// </summary>
         public void ToggleAppVisibility()
         {
-            if (this.WindowState == FormWindowState.Minimized)
+            if (!this.Visible)
             {
                 RefreshView();
                 this.Show();
