@@ -84,8 +84,9 @@ namespace System.Management
         void Poll(object state)
         {
             Dictionary<string, ManagementObject> now;
+            // A file half written by another hand is read again at the next poll.
             try { now = Snapshot(); }
-            catch (IO.IOException) { now = seen; }
+            catch (Exception e) when (e is IO.IOException || e is Xml.XmlException) { now = seen; }
             var changed = new List<ManagementObject>();
             if (eventClass == "__InstanceCreationEvent") changed.AddRange(now.Where(m => !seen.ContainsKey(m.Key)).Select(m => m.Value));
             if (eventClass == "__InstanceDeletionEvent") changed.AddRange(seen.Where(m => !now.ContainsKey(m.Key)).Select(m => m.Value));

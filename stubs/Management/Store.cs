@@ -54,8 +54,7 @@ namespace System.Management
                 else doc.Root.Add(element);
                 string temp = FilePath + ".tmp";
                 doc.Save(temp);
-                File.Copy(temp, FilePath, true);
-                File.Delete(temp);
+                File.Replace(temp, FilePath, null);
             }
         }
 
