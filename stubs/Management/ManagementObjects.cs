@@ -77,11 +77,6 @@ namespace System.Management
         {
             get { return Path.Split('.')[0]; }
         }
-
-        public override string ToString()
-        {
-            return Path;
-        }
     }
 
     public class ManagementBaseObject

@@ -38,7 +38,7 @@ namespace System.Management
 
         internal static ManagementObject Find(ManagementPath path)
         {
-            return Load().FirstOrDefault(m => m.Path.Path == path.Path);
+            return Load().FirstOrDefault(m => m.PathText == path.Path);
         }
 
         /// <summary>Replaces the instance of the same path, or adds it, and writes the file atomically.</summary>
