@@ -226,8 +226,7 @@ namespace NetworkTrayTool
             uxEditSuffixButton.Enabled = CurrentDNSSuffix() != null;
             uxUpDNSSuffixButton.Enabled = CurrentDNSSuffix() != null ? _currentDNSSuffixes.IndexOf(CurrentDNSSuffix()) > 0 : false ;
             uxDownDNSSuffixButton.Enabled = CurrentDNSSuffix() != null ? _currentDNSSuffixes.IndexOf(CurrentDNSSuffix()) < _currentDNSSuffixes.Count - 1 : false;
-            // The suffix list is editable only in static-suffix mode. Its contents are still
-            // written on OK in either mode.
+            // The suffix list is editable only in static-suffix mode.
             uxDNSSuffixGroupBox.Enabled = uxUseStaticDNSSuffixRadioButton.Checked;
 
             // Domain registration depends on full registration. Unchecking the parent both
@@ -364,9 +363,7 @@ namespace NetworkTrayTool
             {
                 if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    // When the interface metric is automatic, a new gateway gets metric 0 whatever
-                    // was typed.
-                    _currentGateways.Add(new GatewayMetrikPair(frm.GatewayResult, uxAutoMetrikCheckbox.Checked ? 0 : frm.Metrik, false) as IGatewayMetrikPair);
+                    _currentGateways.Add(new GatewayMetrikPair(frm.GatewayResult, frm.Metrik, false) as IGatewayMetrikPair);
 
                     RefreshGrid();
                 }
@@ -427,7 +424,7 @@ namespace NetworkTrayTool
 
             ok = _con.SetGateways(_currentGateways.ToArray()) ? ok : false;
             ok = _con.SetDNSServer(_currentDNSAddresses.ToArray()) ? ok : false;
-            ok = _con.SetDNSSuffixSearchOrder(_currentDNSSuffixes.ToArray()) ? ok : false;
+            ok = _con.SetDNSSuffixSearchOrder(uxUsePrimaereDNSSuffixeRadioButton.Checked ? new IDNSSuffix[0] : _currentDNSSuffixes.ToArray()) ? ok : false;
             ok = _con.SetUseDomainNameDevolution(uxUebergeordneteSuffixeAnhaengenCheckbox.Checked) ? ok : false;
             ok = _con.SetDNSSuffix(uxDomainSuffixTextbox.Text) ? ok : false;
             ok = _con.SetDynamicDNSRegistration(uxDomainRegistrationCheckbox.Checked, uxFullDNSRegistrationCheckbox.Checked) ? ok : false;
