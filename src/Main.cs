@@ -693,9 +693,7 @@ namespace NetworkTrayTool
             IConnection item = GetCurrent();
             if (item != null)
             {
-                // The dialog title and button text are fixed German strings and do not follow the
-                // language setting.
-                using (frmRenameConnection dlg = new frmRenameConnection("Verbindung umbenennen", "Ändern", item.Name))
+                using (frmRenameConnection dlg = new frmRenameConnection(AppText.GetValueFromKey("Rename"), AppText.GetValueFromKey("ChangeAction"), item.Name))
                 {
                     if (dlg.ShowDialog() == DialogResult.OK)
                     {

@@ -30,9 +30,7 @@ namespace NetworkTrayTool.Classes.Formatter
             // Speed is stored in bits, so it is converted to megabits for display.
             Entrys.Add(FormatterEntry.CreateFormatterEntry("Default", Language.AppText.GetValueFromKey("Speed"), Config.UtilCommon.ToMBit(Connection.Speed)));
             Entrys.Add(FormatterEntry.CreateFormatterEntry("Default", Language.AppText.GetValueFromKey("MacAddress"), Connection.MacAddress));
-            // This value is a fixed literal, unlike the other rows, which take their labels from
-            // the language table.
-            Entrys.Add(FormatterEntry.CreateFormatterEntry("Default", Language.AppText.GetValueFromKey("DHCPenabled"), Connection.EnableDHCP ? "Ja" : "Nein"));
+            Entrys.Add(FormatterEntry.CreateFormatterEntry("Default", Language.AppText.GetValueFromKey("DHCPenabled"), Connection.EnableDHCP ? Language.AppText.GetValueFromKey("Yes") : Language.AppText.GetValueFromKey("No")));
 
             // IPAdress SubnetMask    
 
