@@ -81,6 +81,7 @@ static class Netsh
 
     static int Rename(string name, string newName)
     {
+        if (newName.Length == 0) throw new ArgumentException("The new name of the interface must not be empty.");
         ManagementObject adapter = Adapter(name);
         adapter["NetConnectionID"] = newName;
         adapter.Put();
