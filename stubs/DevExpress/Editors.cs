@@ -49,8 +49,6 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemSpinEdit Properties { get; private set; }
 
-        public bool EnterMoveNextControl { get; set; }
-
         public object EditValue
         {
             get { return Value; }
@@ -99,7 +97,6 @@ namespace DevExpress.XtraEditors.Repository
             if (Appearance.Options.UseFont && Appearance.Font != null) owner.Font = Appearance.Font;
             HorizontalAlignment align = HorizontalAlignment.Left;
             if (Appearance.Options.UseTextOptions && Appearance.TextOptions.HAlignment == HorzAlignment.Center) align = HorizontalAlignment.Center;
-            if (Appearance.Options.UseTextOptions && Appearance.TextOptions.HAlignment == HorzAlignment.Far) align = HorizontalAlignment.Right;
             BorderStyle border = BorderStyle == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle;
             TextBox box = owner as TextBox;
             if (box != null)

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum HorzAlignment { Near, Center, Far }
+    public enum HorzAlignment { Center }
 
     public class KeyShortcut
     {
