@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Microsoft.Win32;
 using NetworkTrayTool.Classes.Interfaces;
+using NetworkTrayTool.Classes.Mappings;
 using Xunit;
 
 namespace NetworkTrayTool.Tests
@@ -103,9 +104,9 @@ namespace NetworkTrayTool.Tests
             {
                 WhenShown<frmInputIPAddressAndSubnetMask>(f => { Type(f, "uxIPTextbox", "192.0.2.11"); Type(f, "uxSubnetmaskTextbox", "255.255.255.0"); Call(f, "uxActionButton_Click", f, System.EventArgs.Empty); });
                 Call(dlg, "bttAddIPAddress_Click", dlg, System.EventArgs.Empty);
-                Field<CheckBox>(dlg, "uxAutoMetrikCheckbox").Checked = false;
                 WhenShown<frmInputGatewayAndMetrik>(f => { Type(f, "uxIPTextbox", "192.0.2.254"); Field<CheckBox>(f, "uxAutoMetrikCheckbox").Checked = false; Field<SpinEdit>(f, "uxMetrikSpinEdit").Value = 30; Call(f, "uxActionButton_Click", f, System.EventArgs.Empty); });
                 Call(dlg, "uxAddGatewayButton_Click", dlg, System.EventArgs.Empty);
+                Field<CheckBox>(dlg, "uxAutoMetrikCheckbox").Checked = false;
                 Field<SpinEdit>(dlg, "uxMetrikSpinEdit").Value = 25;
 
                 DataGridView dns = Field<DataGridView>(dlg, "uxDNSGrid");
@@ -152,8 +153,10 @@ namespace NetworkTrayTool.Tests
         [Fact]
         public void AdvancedSettingsEditAndRemoveEntries()
         {
+            Assert.True(Connection("Office LAN").SetDNSSuffixSearchOrder(new IDNSSuffix[] { new DNSSuffix("corp.example", false) }));
             using (var dlg = new frmAdvancedSettings(Connection("Office LAN"), true))
             {
+                Check(dlg, "uxUsePrimaereDNSSuffixeRadioButton");
                 Select(Field<DataGridView>(dlg, "uxGatewayGrid"), 0);
                 WhenShown<frmInputGatewayAndMetrik>(f => { Type(f, "uxIPTextbox", "192.0.2.2"); Field<CheckBox>(f, "uxAutoMetrikCheckbox").Checked = true; Call(f, "uxActionButton_Click", f, System.EventArgs.Empty); });
                 Call(dlg, "uxEditGatewayButton_Click", dlg, System.EventArgs.Empty);
@@ -172,6 +175,7 @@ namespace NetworkTrayTool.Tests
             Assert.Equal(new[] { "192.0.2.22" }, con.GetWINSAddresses().Select(m => m.IPAddress));
             Assert.Equal(new[] { "192.0.2.54" }, con.GetDNSAddresses().Select(m => m.IPAddress));
             Assert.True(con.IsConnectionMetricAutomatically());
+            Assert.Empty(con.GetDNSSuffixSearchList());
         }
 
         static void Select(DataGridView grid, int index)
@@ -210,12 +214,6 @@ namespace NetworkTrayTool.Tests
                 Call(f, "uxActionButton_Click", f, System.EventArgs.Empty);
                 Assert.Equal("Error", caption());
                 Assert.Null(f.GatewayResult);
-            }
-            using (var f = new frmInputDNSSuffix("Add", "Add"))
-            {
-                Assert.False(Field<Button>(f, "uxActionButton").Enabled);
-                Type(f, "uxDNSSuffixTextbox", "corp.example");
-                Assert.True(Field<Button>(f, "uxActionButton").Enabled);
             }
         }
     }

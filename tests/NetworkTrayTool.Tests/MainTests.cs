@@ -71,6 +71,7 @@ namespace NetworkTrayTool.Tests
             Select("Office LAN");
             Assert.Equal("192.0.2.10", Detail("IPv4Address"));
             Assert.Equal(AppText.GetValueFromKey("Yes"), Detail("NetBIOSAktiv"));
+            Assert.Equal(AppText.GetValueFromKey("No"), Detail("DHCPenabled"));
         }
 
         [Fact]
@@ -108,13 +109,16 @@ namespace NetworkTrayTool.Tests
         public void RenameShowsTheNewNameInTheTree()
         {
             Select("Office LAN");
+            string title = null;
             WhenShown<frmRenameConnection>(dlg =>
             {
+                title = dlg.Text;
                 Field<TextBox>(dlg, "uxNameTextbox").Text = "Lab Network";
                 Field<Button>(dlg, "uxActionButton").PerformClick();
             });
             Item("uxRenameButton").PerformClick();
             Assert.True(WaitFor(() => Node("Lab Network") != null, 10));
+            Assert.Equal(AppText.GetValueFromKey("Rename"), title);
         }
 
         [Fact]
