@@ -122,22 +122,25 @@ namespace NetworkTrayTool.Classes.Mappings
         /// </summary>
         private void watcher_InstanceDeletionEvent_EventArrived(object sender, EventArrivedEventArgs e)
         {
-            // Runs on a WMI thread, not the UI thread, and changes the shared list without a lock
-            // while the other handlers and the Connections getter may touch it at the same time.
+            // Runs on a WMI thread, not the UI thread, so the shared list is changed under its
+            // lock, which the other handlers and the Connections getter take as well.
             PropertyData PD = e.NewEvent.Properties["TargetInstance"];
             ManagementBaseObject MBO = PD.Value as ManagementBaseObject;
 
-            // Deleted adapters are matched by their GUID; an adapter that was never in the list is
-            // ignored without raising an event.
-            Connection Connection = _Connection.FirstOrDefault(m => m.ID == (string)MBO["GUID"]);
-            if (Connection != null)
+            lock (_Connection)
             {
-                // Marks the connection invalid before it leaves the list, so a subscriber that
-                // still holds it after the posted deletion can tell it is gone.
-                Connection.SetInvalid();
-                _Connection.Remove(Connection);
+                // Deleted adapters are matched by their GUID; an adapter that was never in the list
+                // is ignored without raising an event.
+                Connection Connection = _Connection.FirstOrDefault(m => m.ID == (string)MBO["GUID"]);
+                if (Connection != null)
+                {
+                    // Marks the connection invalid before it leaves the list, so a subscriber that
+                    // still holds it after the posted deletion can tell it is gone.
+                    Connection.SetInvalid();
+                    _Connection.Remove(Connection);
 
-                _async.Post(OnDeletionAction, Connection);
+                    _async.Post(OnDeletionAction, Connection);
+                }
             }
         }
 
@@ -154,7 +157,8 @@ namespace NetworkTrayTool.Classes.Mappings
             Connection Connection = new Connection(WMIStore_NetworkAdapter.GetNetworkAdapter((string)MBO["GUID"]));
             if (Connection != null)
             {
-                _Connection.Add(Connection);
+                lock (_Connection)
+                    _Connection.Add(Connection);
 
                 _async.Post(OnCreatedAction, Connection);
             }
@@ -170,26 +174,29 @@ namespace NetworkTrayTool.Classes.Mappings
 
             // Only valid connections are checked, and the loop stops at the first match, so one
             // event refreshes and reports at most one connection.
-            foreach (Connection Connection in _Connection.Where(m => m._IsValid))
+            lock (_Connection)
             {
-                //Is Netzwerkadaptertreiber
-                if (Connection._Adapter.IsInstanceData(PD))
+                foreach (Connection Connection in _Connection.Where(m => m._IsValid))
                 {
-                    // Only the part that matched is refreshed; the other half of the connection
-                    // keeps its earlier values until its own change arrives.
-                    Connection._Adapter.Refresh();
+                    //Is Netzwerkadaptertreiber
+                    if (Connection._Adapter.IsInstanceData(PD))
+                    {
+                        // Only the part that matched is refreshed; the other half of the
+                        // connection keeps its earlier values until its own change arrives.
+                        Connection._Adapter.Refresh();
 
-                    _async.Post(OnModificationAction, Connection);
-                    break;
-                }
+                        _async.Post(OnModificationAction, Connection);
+                        break;
+                    }
 
-                //Ist Netzwerkadaptereinstellungen
-                if (Connection._Configuration.IsInstanceData(PD))
-                {
-                    Connection._Configuration.Refresh();
+                    //Ist Netzwerkadaptereinstellungen
+                    if (Connection._Configuration.IsInstanceData(PD))
+                    {
+                        Connection._Configuration.Refresh();
 
-                    _async.Post(OnModificationAction, Connection);
-                    break;
+                        _async.Post(OnModificationAction, Connection);
+                        break;
+                    }
                 }
             }
         }
@@ -295,9 +302,9 @@ namespace NetworkTrayTool.Classes.Mappings
         /// </summary>
         public IConnection[] Connections
         {
-            // Returns a copy, so callers can iterate while the watcher threads add or remove
-            // entries; the copy does not track later changes.
-            get { return _Connection.ToArray(); }
+            // Returns a copy taken under the list's lock, so callers can iterate while the watcher
+            // threads add or remove entries; the copy does not track later changes.
+            get { lock (_Connection) return _Connection.ToArray(); }
         }
 
         #endregion Private Liste BuildUp
