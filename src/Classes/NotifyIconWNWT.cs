@@ -70,18 +70,21 @@ namespace NetworkTrayTool.Classes
             if (StaticConnection != null)
             {
                 // The tray tooltip is built from the interface name, state and IP on separate
-                // lines. NotifyIcon rejects text longer than 63 characters, so a long interface
-                // name can make this assignment throw.
-                _trayicon.Text = StaticConnection.InterfaceName.ToString() + "\n" + AppText.GetValueFromKey("Status") + ": " + StaticConnection.State.ToString() + "\n" + AppText.GetValueFromKey("IP") + ": " + StaticConnection.IP;
+                // lines. NotifyIcon rejects text longer than 63 characters, so a longer text is
+                // cut there.
+                string text = StaticConnection.InterfaceName.ToString() + "\n" + AppText.GetValueFromKey("Status") + ": " + StaticConnection.State.ToString() + "\n" + AppText.GetValueFromKey("IP") + ": " + StaticConnection.IP;
+                _trayicon.Text = text.Length > 63 ? text.Substring(0, 63) : text;
             }
             else
             {
                 _trayicon.Text = AppText.GetValueFromKey("NoDevice");
             }
         }
-        private void My_TrayIcon_DoubleClick(object sender, EventArgs e)
+        private void My_TrayIcon_DoubleClick(object sender, MouseEventArgs e)
         {
-            StartProgram();
+            // Only the left button opens the window; the right one opens the context menu.
+            if (e.Button == MouseButtons.Left)
+                StartProgram();
         }
 
         /// <summary>
@@ -139,7 +142,7 @@ namespace NetworkTrayTool.Classes
             // 
             this.contextMenuStrip1.Name = "MyContextMenuStrip";
             this.contextMenuStrip1.Size = new System.Drawing.Size(228, 158);
-            this._trayicon.Click += new System.EventHandler(My_TrayIcon_DoubleClick);
+            this._trayicon.MouseClick += new System.Windows.Forms.MouseEventHandler(My_TrayIcon_DoubleClick);
         }
 
         #endregion
