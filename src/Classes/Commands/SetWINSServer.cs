@@ -60,13 +60,13 @@ namespace NetworkTrayTool.Classes.Commands
                                 this.Name,
                                 this.WINSServer[index].IPAddress));
                     } else {
-                        // The index passed to netsh is the array position plus two, e.g. the
-                        // second address (position 1) is sent as index=3.
+                        // The index passed to netsh is the array position plus one, e.g. the
+                        // second address (position 1) is sent as index=2.
                         psi= new ProcessStartInfo("netsh.exe",
                             string.Format(@"interface ip add wins name=""{0}"" address={1} index={2}",
                                 this.Name,
                                 this.WINSServer[index].IPAddress,
-                                index + 2)); 
+                                index + 1)); 
                     }
 
                     psi.CreateNoWindow = true;
