@@ -27,9 +27,12 @@ namespace NetworkTrayTool.Classes.Commands
                 StartInfo.UseShellExecute = false;
 
                 Process process = Process.Start(StartInfo);
-                // A timeout is ignored here, so the method still returns true while netsh may be
-                // running.
-                process.WaitForExit(CommandGlobals.CommandTimeout);
+                // On timeout the process is left running and the command reports failure through
+                // ExecuteError.
+                if (!process.WaitForExit(CommandGlobals.CommandTimeout))
+                {
+                    throw new TimeoutException();
+                }
 
                 return true;
             }
