@@ -140,7 +140,7 @@ namespace NetworkTrayTool
         void SetStartupPosition()
         {
             Rectangle rc = Screen.PrimaryScreen.WorkingArea;
-            Location = new Point(rc.Width - Width, rc.Height - Height);
+            Location = new Point(rc.Right - Width, rc.Bottom - Height);
         }
 
         void mng_OnConnectionCreated(IConnection _IConnection)
@@ -343,19 +343,21 @@ namespace NetworkTrayTool
 
         bool HasNetworkConfigAuthorization()
         {
-            WindowsIdentity id = WindowsIdentity.GetCurrent();
-            if (id.IsAuthenticated)
+            using (WindowsIdentity id = WindowsIdentity.GetCurrent())
             {
-                WindowsPrincipal p = new WindowsPrincipal(id);
-                // Group membership through the well-known groups: RID 556 of the built-in domain
-                // (S-1-5-32-556) is Network Configuration Operators and the Administrator role is
-                // S-1-5-32-544. Either group allows IP and DHCP changes. An identity that is not
-                // authenticated gets false.
-                return p.IsInRole(556) || p.IsInRole(WindowsBuiltInRole.Administrator);
-            }
-            else
-            {
-                return false;
+                if (id.IsAuthenticated)
+                {
+                    WindowsPrincipal p = new WindowsPrincipal(id);
+                    // Group membership through the well-known groups: RID 556 of the built-in
+                    // domain (S-1-5-32-556) is Network Configuration Operators and the
+                    // Administrator role is S-1-5-32-544. Either group allows IP and DHCP changes.
+                    // An identity that is not authenticated gets false.
+                    return p.IsInRole(556) || p.IsInRole(WindowsBuiltInRole.Administrator);
+                }
+                else
+                {
+                    return false;
+                }
             }
         }
 
@@ -365,15 +367,17 @@ namespace NetworkTrayTool
         /// </summary>
         bool HasAdminAuthorization()
         {
-            WindowsIdentity id = WindowsIdentity.GetCurrent();
-            if (id.IsAuthenticated)
+            using (WindowsIdentity id = WindowsIdentity.GetCurrent())
             {
-                WindowsPrincipal p = new WindowsPrincipal(id);
-                return p.IsInRole(WindowsBuiltInRole.Administrator);
-            }
-            else
-            {
-                return false;
+                if (id.IsAuthenticated)
+                {
+                    WindowsPrincipal p = new WindowsPrincipal(id);
+                    return p.IsInRole(WindowsBuiltInRole.Administrator);
+                }
+                else
+                {
+                    return false;
+                }
             }
         }
 
@@ -523,9 +527,9 @@ namespace NetworkTrayTool
                         this.Refresh();
                         printDocument1.Print();
                     }
-                    catch
+                    catch (Exception Exp)
                     { 
-                        
+                        MessageBox.Show(Exp.Message, AppText.GetValueFromKey("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
@@ -555,6 +559,7 @@ namespace NetworkTrayTool
             Font printFont = new Font("Arial", 11, FontStyle.Regular);
             Font printFontBold = new Font("Arial", 11, FontStyle.Bold);
             SolidBrush myBrush = new SolidBrush(Color.Black);
+            StringFormat printFormat = new StringFormat();
             // Number of lines that fit on the page. For example, a margin height of 900 and a line
             // height of 18 gives 50 lines, so intLine runs from 0 to 49.
             maxLines = (float)e.MarginBounds.Height / printFont.GetHeight(e.Graphics);
@@ -563,8 +568,8 @@ namespace NetworkTrayTool
                 line = topMargin + intLine * printFont.GetHeight(e.Graphics);
                 // Entries whose Description is "Name" are the adapter headers added in Print and
                 // are drawn in bold.
-                e.Graphics.DrawString(entr.DisplayDescription, (entr.Description == "Name") ? printFontBold : printFont, myBrush, leftMargin, line, new StringFormat());
-                e.Graphics.DrawString(entr.Value, (entr.Description == "Name") ? printFontBold : printFont, myBrush, rightMargin, line, new StringFormat());
+                e.Graphics.DrawString(entr.DisplayDescription, (entr.Description == "Name") ? printFontBold : printFont, myBrush, leftMargin, line, printFormat);
+                e.Graphics.DrawString(entr.Value, (entr.Description == "Name") ? printFontBold : printFont, myBrush, rightMargin, line, printFormat);
                 intLine++;
             }
             // A non-null entry here means the loop stopped because the page was full, so another
@@ -575,6 +580,9 @@ namespace NetworkTrayTool
             else
                 e.HasMorePages = false;
             myBrush.Dispose();
+            printFormat.Dispose();
+            printFont.Dispose();
+            printFontBold.Dispose();
         }
 
         /// <summary>
@@ -775,13 +783,16 @@ namespace NetworkTrayTool
 
         /// <summary>
         /// The mutex is closed before the elevated copy starts so that the new instance can take
-        /// it. This instance quits only when the start succeeded.
+        /// it. This instance quits only when the start succeeded; otherwise it takes the mutex
+        /// again.
         /// </summary>
         void StartRunAs()
         {
             Program.CloseMutex();
             if (RunAs())
                 Quit();
+            else
+                Program.TakeMutex();
         }
 
         void OpenWMISnapshot()

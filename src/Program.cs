@@ -19,9 +19,7 @@ namespace NetworkTrayTool
         [STAThread]
         static void Main(string[] args)
         {
-            bool createdNew;
-            mutex = new Mutex(true, "NetworkTrayTool", out createdNew);
-            if (!createdNew)
+            if (!TakeMutex())
                 return;
 
             Application.EnableVisualStyles();
@@ -30,6 +28,16 @@ namespace NetworkTrayTool
             if (args.Contains("show"))
                 main.ToggleAppVisibility();
             Application.Run();
+        }
+
+        /// <summary>
+        /// Takes the mutex; false when another copy holds it.
+        /// </summary>
+        public static bool TakeMutex()
+        {
+            bool createdNew;
+            mutex = new Mutex(true, "NetworkTrayTool", out createdNew);
+            return createdNew;
         }
 
         /// <summary>

@@ -40,8 +40,8 @@ namespace NetworkTrayTool.Language {
 
         /// <summary>
         /// Both dictionaries are emptied first, so a failed load leaves them empty or partly
-        /// filled. Any exception, including a duplicate name or key, ends the load and returns
-        /// false.
+        /// filled. Any exception, including a duplicate name or key, ends the load, is shown in a
+        /// message and returns false.
         /// </summary>
         private static bool LoadXMLSource() {
             if(xDocDictonary != null) xDocDictonary.Clear();
@@ -84,7 +84,9 @@ namespace NetworkTrayTool.Language {
                 } 
             
                 bSuccess = true;
-            } catch { }
+            } catch(System.Exception Exp) {
+                System.Windows.Forms.MessageBox.Show(Exp.Message, CONFIG_FILENAME, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+            }
 
             return bSuccess;
         }
