@@ -61,7 +61,7 @@ namespace NetworkTrayTool.Classes.Commands
                     var process = System.Diagnostics.Process.Start(p);
                     // Waits at most five seconds. A timeout is thrown into the catch below, so the
                     // caller gets false with the TimeoutException in ExecuteError.
-                    if (!process.WaitForExit(5 * 1000))
+                    if (!process.WaitForExit(CommandGlobals.CommandTimeout))
                     {
                         throw new TimeoutException();
                     }

@@ -44,7 +44,7 @@ namespace NetworkTrayTool.Classes.Commands
 
                 // A wait longer than five seconds becomes a TimeoutException, which the catch
                 // below stores in ExecuteError before returning false.
-                if (!process.WaitForExit(5 * 1000))
+                if (!process.WaitForExit(CommandGlobals.CommandTimeout))
                 {
                     throw new TimeoutException();
                 }

@@ -44,7 +44,7 @@ namespace NetworkTrayTool.Classes.Commands
 
                 // After five seconds a TimeoutException is raised, stored in ExecuteError, and
                 // false is returned.
-                if (!process.WaitForExit(5 * 1000))
+                if (!process.WaitForExit(CommandGlobals.CommandTimeout))
                 {
                     throw new TimeoutException();
                 }

@@ -53,7 +53,7 @@ namespace NetworkTrayTool.Classes.Commands
                 Process p = Process.Start(psi);
                 // Success means netsh finished within five seconds; the exit code is not read, so
                 // a rename netsh rejected still returns true.
-                if (p.WaitForExit(5000))
+                if (p.WaitForExit(CommandGlobals.CommandTimeout))
                 {
                     return true;
                 }

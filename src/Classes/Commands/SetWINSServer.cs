@@ -46,7 +46,7 @@ namespace NetworkTrayTool.Classes.Commands
                     var p = Process.Start(setStatically);
                     // True only means netsh exited within five seconds; its exit code is never
                     // checked.
-                    return p.WaitForExit(5000);
+                    return p.WaitForExit(CommandGlobals.CommandTimeout);
                 }
                 
                 for (int index = 0; index < WINSServer.Length; index++)
@@ -73,7 +73,7 @@ namespace NetworkTrayTool.Classes.Commands
                     psi.UseShellExecute = false;
                     var p = Process.Start(psi);
                     // A timeout stops the loop, so a list can be left partly applied.
-                    if (!p.WaitForExit(5000))
+                    if (!p.WaitForExit(CommandGlobals.CommandTimeout))
                     {
                         return false;
                     }
