@@ -158,8 +158,8 @@ namespace NetworkTrayTool.Classes.Mappings {
                 byte[] DNSServersSearchOrderData = GetBlock(6, this.PrimaryDNS, this.SecondaryDNS);
                 if(DNSServersSearchOrderData != null) m.Write(DNSServersSearchOrderData, 0, DNSServersSearchOrderData.Length);
 
-                byte[] WINSCommaprimaryWINSServerData = GetBlock(44, this.PrimaryWINS, this.SecondaryWINS);
-                if(WINSCommaprimaryWINSServerData != null) m.Write(WINSCommaprimaryWINSServerData, 0, WINSCommaprimaryWINSServerData.Length);
+                byte[] WINSServersData = GetBlock(44, this.PrimaryWINS, this.SecondaryWINS);
+                if(WINSServersData != null) m.Write(WINSServersData, 0, WINSServersData.Length);
 
                 m.Position = 0;
                 // Return raw data as byte array
@@ -173,10 +173,10 @@ namespace NetworkTrayTool.Classes.Mappings {
         private byte[] GetBlock(byte Kind, string IPVal1, string IPVal2) {
             byte[] Part1 = this.IpToByteArray(IPVal1);
             byte[] Part2 = this.IpToByteArray(IPVal2);
-            byte Length = (byte)4;
+            byte Length = 4;
             if(Part1 == null && Part2 == null) return null;
             if(Part1 == null) {Part1 = Part2; Part2 = null;}
-            if(Part1 != null && Part2 != null) Length = (byte)8; 
+            if(Part1 != null && Part2 != null) Length = 8;
             byte[] BlockData = new byte[20 + Length];
             BlockData[0] = Kind;									// Type
             BlockData[8] = Length;									// Length	

@@ -342,13 +342,13 @@ namespace NetworkTrayTool.Classes.Mappings
                         if (RegKey != null && RegKey.GetValueNames().Contains("Options"))
                         {
                             var RawData = RegKey.GetValue("Options") as byte[];
-                            return new Classes.Mappings.AlternativeConfigurationSet(RawData);
+                            return new AlternativeConfigurationSet(RawData);
                         }
                     }
                 }
-                catch { return new Classes.Mappings.AlternativeConfigurationSet(); }
+                catch { return new AlternativeConfigurationSet(); }
             }
-            return new Classes.Mappings.AlternativeConfigurationSet();
+            return new AlternativeConfigurationSet();
         }
 
         /// <summary>
@@ -886,8 +886,8 @@ namespace NetworkTrayTool.Classes.Mappings
                 {
                     if (RegKey.GetValueNames().Contains("DhcpDefaultGateway"))
                     {
-                        var Domain = RegKey.GetValue("DhcpDefaultGateway") as string[];
-                        return Domain != null ? Domain : new string[] { };
+                        var Gateways = RegKey.GetValue("DhcpDefaultGateway") as string[];
+                        return Gateways != null ? Gateways : new string[] { };
                     }
                 }
             }
