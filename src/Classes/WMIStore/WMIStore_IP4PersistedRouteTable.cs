@@ -42,7 +42,7 @@ namespace NetworkTrayTool.Classes.WMIStore
 
         public static ManagementObjectCollection Read_WMIStore_IP4PersistedRouteTable_Collection()
         {
-            String query = String.Format("SELECT * FROM Win32_IP4PersistedRouteTable");
+            String query = "SELECT * FROM Win32_IP4PersistedRouteTable";
             using ( ManagementObjectSearcher mngOS = new ManagementObjectSearcher(query))
                 return mngOS.Get();
         }
