@@ -479,7 +479,7 @@ namespace NetworkTrayTool
             this.uxQuitToolstrip.Name = "uxQuitToolstrip";
             this.uxQuitToolstrip.Size = new System.Drawing.Size(152, 22);
             this.uxQuitToolstrip.Text = "Beenden";
-            this.uxQuitToolstrip.Click += new System.EventHandler(this.beendenToolStripMenuItem_Click);
+            this.uxQuitToolstrip.Click += new System.EventHandler(this.uxQuitToolstrip_Click);
             // 
             // toolStripSeparator5
             // 
@@ -591,7 +591,7 @@ namespace NetworkTrayTool
             this.uxRunAsButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.uxRunAsButton.Name = "uxRunAsButton";
             this.uxRunAsButton.Size = new System.Drawing.Size(23, 22);
-            this.uxRunAsButton.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.uxRunAsButton.Click += new System.EventHandler(this.uxRunAsButton_Click);
             // 
             // uxLanConnectionsTreeView
             // 
@@ -664,7 +664,7 @@ namespace NetworkTrayTool
             this.ShowInTaskbar = false;
             this.Text = "NetworkTrayTool";
             this.WindowState = System.Windows.Forms.FormWindowState.Minimized;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Main_FormClosing);
             this.uxNetworkMenu.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.uxConnectionDetailsDataGrid)).EndInit();
             this.uxContextmenu.ResumeLayout(false);

@@ -390,7 +390,7 @@ namespace NetworkTrayTool
         /// A user close only hides the window to the tray. Any other close reason, such as
         /// shutdown, disposes the connection manager.
         /// </summary>
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (e.CloseReason == CloseReason.UserClosing)
             { 
@@ -437,7 +437,7 @@ namespace NetworkTrayTool
             ShowConfigForm(frmChangeIPConfig.ActivateOptions.Nothing);
         }
 
-        private void beendenToolStripMenuItem_Click(object sender, EventArgs e)
+        private void uxQuitToolstrip_Click(object sender, EventArgs e)
         {
             Quit();
         }
@@ -478,8 +478,7 @@ namespace NetworkTrayTool
             IConnection item = GetCurrent();
             if (item != null)
             {
-                IConnection[] array = new IConnection[]{item};
-                Print(array, "Adapter_" + (String.IsNullOrEmpty(item.Name) ? "unknown" : item.Name));
+                Print(new IConnection[] { item }, "Adapter_" + (String.IsNullOrEmpty(item.Name) ? "unknown" : item.Name));
             }
 
         }
@@ -562,7 +561,7 @@ namespace NetworkTrayTool
             StringFormat printFormat = new StringFormat();
             // Number of lines that fit on the page. For example, a margin height of 900 and a line
             // height of 18 gives 50 lines, so intLine runs from 0 to 49.
-            maxLines = (float)e.MarginBounds.Height / printFont.GetHeight(e.Graphics);
+            maxLines = e.MarginBounds.Height / printFont.GetHeight(e.Graphics);
             while ((intLine < maxLines) && ((entr = GetNextEntry()) != null))
             {
                 line = topMargin + intLine * printFont.GetHeight(e.Graphics);
@@ -776,7 +775,7 @@ namespace NetworkTrayTool
             PrintAll();
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void uxRunAsButton_Click(object sender, EventArgs e)
         {
             StartRunAs();
         }

@@ -252,7 +252,7 @@ namespace NetworkTrayTool.Tests
             Item("uxShowApp").PerformClick();
             Assert.True(main.Visible);
             var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
-            Call(main, "Form1_FormClosing", main, closing);
+            Call(main, "Main_FormClosing", main, closing);
             Assert.True(closing.Cancel);
             Assert.False(main.Visible);
         }
