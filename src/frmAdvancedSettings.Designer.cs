@@ -622,7 +622,7 @@ namespace NetworkTrayTool
             this.uxDownDNSipButton.Size = new System.Drawing.Size(32, 32);
             this.uxDownDNSipButton.TabIndex = 19;
             this.uxDownDNSipButton.UseVisualStyleBackColor = true;
-            this.uxDownDNSipButton.Click += new System.EventHandler(this.uxDownButton_Click);
+            this.uxDownDNSipButton.Click += new System.EventHandler(this.uxDownDNSipButton_Click);
             // 
             // uxUpDNSipButton
             // 
@@ -633,7 +633,7 @@ namespace NetworkTrayTool
             this.uxUpDNSipButton.Size = new System.Drawing.Size(32, 32);
             this.uxUpDNSipButton.TabIndex = 18;
             this.uxUpDNSipButton.UseVisualStyleBackColor = true;
-            this.uxUpDNSipButton.Click += new System.EventHandler(this.uxUpButton_Click);
+            this.uxUpDNSipButton.Click += new System.EventHandler(this.uxUpDNSipButton_Click);
             // 
             // uxAddDNSButton
             // 
@@ -655,7 +655,7 @@ namespace NetworkTrayTool
             this.uxDeleteDNSButton.TabIndex = 14;
             this.uxDeleteDNSButton.Text = "Entfernen";
             this.uxDeleteDNSButton.UseVisualStyleBackColor = true;
-            this.uxDeleteDNSButton.Click += new System.EventHandler(this.uxDelteDNSButton_Click);
+            this.uxDeleteDNSButton.Click += new System.EventHandler(this.uxDeleteDNSButton_Click);
             // 
             // uxEditDNSButton
             // 

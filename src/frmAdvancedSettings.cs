@@ -75,7 +75,7 @@ namespace NetworkTrayTool
 
             // The spin edit is limited to 1..9999 in the designer. The value is shown even when
             // the automatic metric makes the control read-only.
-            uxMetrikSpinEdit.Value = (decimal)_con.ConnectionMetric;
+            uxMetrikSpinEdit.Value = _con.ConnectionMetric;
             uxAutoMetrikCheckbox.Checked = _con.IsConnectionMetricAutomatically();
 
 
@@ -313,7 +313,7 @@ namespace NetworkTrayTool
                 {
                     // Added entries stay in the local list and reach the connection only when OK
                     // is pressed.
-                    _currentIPs.Add(new IPAddressMaskPair(frm.IPResult, frm.SubnetMaskResult) as IAddressMaskPair);
+                    _currentIPs.Add(new IPAddressMaskPair(frm.IPResult, frm.SubnetMaskResult));
 
                     RefreshGrid();
                 }
@@ -363,7 +363,7 @@ namespace NetworkTrayTool
             {
                 if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    _currentGateways.Add(new GatewayMetrikPair(frm.GatewayResult, frm.Metrik, false) as IGatewayMetrikPair);
+                    _currentGateways.Add(new GatewayMetrikPair(frm.GatewayResult, frm.Metrik, false));
 
                     RefreshGrid();
                 }
@@ -489,7 +489,7 @@ namespace NetworkTrayTool
             }
         }
 
-        private void uxDelteDNSButton_Click(object sender, EventArgs e)
+        private void uxDeleteDNSButton_Click(object sender, EventArgs e)
         {
             var current = CurrentDNS();
 
@@ -511,7 +511,7 @@ namespace NetworkTrayTool
         /// The row is selected again by index after RefreshGrid, because rebinding loses the
         /// selection.
         /// </summary>
-        private void uxUpButton_Click(object sender, EventArgs e)
+        private void uxUpDNSipButton_Click(object sender, EventArgs e)
         {
             var current = CurrentDNS();
             int index = _currentDNSAddresses.IndexOf(current);
@@ -535,7 +535,7 @@ namespace NetworkTrayTool
         /// item exactly one place lower. Example: [A,B,C] with B at 1 becomes [A,C], and inserting
         /// at 2 gives [A,C,B].
         /// </summary>
-        private void uxDownButton_Click(object sender, EventArgs e)
+        private void uxDownDNSipButton_Click(object sender, EventArgs e)
         {
             var current = CurrentDNS();
             int index = _currentDNSAddresses.IndexOf(current);

@@ -113,9 +113,9 @@ namespace NetworkTrayTool.Tests
                 WhenShown<frmInputIP>(f => { Type(f, "uxIPTextbox", "192.0.2.55"); Call(f, "uxActionButton_Click", f, System.EventArgs.Empty); });
                 Call(dlg, "uxAddDNSButton_Click", dlg, System.EventArgs.Empty);
                 Select(dns, 2);
-                Call(dlg, "uxUpButton_Click", dlg, System.EventArgs.Empty);
+                Call(dlg, "uxUpDNSipButton_Click", dlg, System.EventArgs.Empty);
                 Select(dns, 2);
-                Call(dlg, "uxDelteDNSButton_Click", dlg, System.EventArgs.Empty);
+                Call(dlg, "uxDeleteDNSButton_Click", dlg, System.EventArgs.Empty);
 
                 Check(dlg, "uxUseStaticDNSSuffixRadioButton");
                 WhenShown<frmInputDNSSuffix>(f => { Type(f, "uxDNSSuffixTextbox", "corp.example"); Call(f, "uxActionButton_Click", f, System.EventArgs.Empty); });
@@ -164,7 +164,7 @@ namespace NetworkTrayTool.Tests
                 WhenShown<frmInputIP>(f => { Type(f, "uxIPTextbox", "192.0.2.22"); Call(f, "uxActionButton_Click", f, System.EventArgs.Empty); });
                 Call(dlg, "uxWINSEditButton_Click", dlg, System.EventArgs.Empty);
                 Select(Field<DataGridView>(dlg, "uxDNSGrid"), 0);
-                Call(dlg, "uxDelteDNSButton_Click", dlg, System.EventArgs.Empty);
+                Call(dlg, "uxDeleteDNSButton_Click", dlg, System.EventArgs.Empty);
                 Field<CheckBox>(dlg, "uxAutoMetrikCheckbox").Checked = true;
                 Call(dlg, "bttAccept_Click", dlg, System.EventArgs.Empty);
             }
