@@ -171,7 +171,7 @@ namespace NetworkTrayTool
             }
 
             //Show a WaitCursor
-            Boolean returnString = false;
+            Boolean success = false;
             Cursor = Cursors.WaitCursor;
 
             //Set the environment for a new ipconfig
@@ -179,27 +179,27 @@ namespace NetworkTrayTool
             // Mandatory fields are checked next; only then are changes applied to the adapter.
             if (IsFormValide(out Message))
             {
-                returnString = true;
+                success = true;
                 // Results are AND-ed, so one failed step turns the whole apply into an error, but
                 // later steps still run.
                 if (uxDCHPRadtioButton.Checked)
                 {
-                    returnString &= _con.ActivateDHCP();
+                    success &= _con.ActivateDHCP();
                 }
                 else
                 {
-                    returnString &= _con.ActivateStatic(uxIPTextbox.Text, uxSubnetmaskTextbox.Text, uxStandardgatewayTextbox.Text);
+                    success &= _con.ActivateStatic(uxIPTextbox.Text, uxSubnetmaskTextbox.Text, uxStandardgatewayTextbox.Text);
                 }
 
                 if (uxDNSviaDHCPRadioButton.Checked)
                 {
-                    returnString &= _con.ActivateDNSDHCP();
+                    success &= _con.ActivateDNSDHCP();
                 }
                 else
                 {
                     // Both boxes are passed even when empty; how an empty secondary is handled is
                     // up to SetDNSServer.
-                    returnString &= _con.SetDNSServer(new ISimpleIPAddress[] { new SimpleIPAddress(uxDNSPrimary.Text), 
+                    success &= _con.SetDNSServer(new ISimpleIPAddress[] { new SimpleIPAddress(uxDNSPrimary.Text), 
                                                                                new SimpleIPAddress(uxDNSSecondary.Text) });
                 }
             }
@@ -213,9 +213,9 @@ namespace NetworkTrayTool
 
             // The on/off flag for the alternate configuration is always written, while its values
             // are written only when it is enabled.
-            returnString &= _con.SetAlternativeConfigurationUsing(uxEnableAlternativeConfigRadioButton.Checked);
+            success &= _con.SetAlternativeConfigurationUsing(uxEnableAlternativeConfigRadioButton.Checked);
             if(uxEnableAlternativeConfigRadioButton.Checked)
-                returnString &= _con.SetAlternativeConfigurationSet(new AlternativeConfigurationSet(  uxAlternateIPAddressTextbox.Text,
+                success &= _con.SetAlternativeConfigurationSet(new AlternativeConfigurationSet(  uxAlternateIPAddressTextbox.Text,
                                                                 uxAlternateSubnetMaskTextbox.Text,
                                                                 uxAlternateGatewayTextbox.Text,
                                                                 uxAlternatePrimaryDNSTextbox.Text,
@@ -229,7 +229,7 @@ namespace NetworkTrayTool
 
             // The dialog closes with OK only when every step succeeded; otherwise it stays open
             // with an error.
-            if (returnString)
+            if (success)
             {
                 DialogResult = DialogResult.OK;
             }
@@ -250,15 +250,15 @@ namespace NetworkTrayTool
         /// </summary>
         private bool IsFormValide(out string Message)
         {
-            bool returnstring = true;
-            bool TempBool = false;
+            bool isValid = true;
+            bool fieldsFilled = false;
             Message = string.Empty;
             if (uxStaticIPRadioButton.Checked)
             {
 
-                TempBool = !string.IsNullOrEmpty(uxIPTextbox.Text) && !string.IsNullOrEmpty(uxSubnetmaskTextbox.Text);
-                returnstring = returnstring && TempBool;
-                if (!TempBool && Message == string.Empty)
+                fieldsFilled = !string.IsNullOrEmpty(uxIPTextbox.Text) && !string.IsNullOrEmpty(uxSubnetmaskTextbox.Text);
+                isValid = isValid && fieldsFilled;
+                if (!fieldsFilled && Message == string.Empty)
                 {
                     Message = AppText.GetValueFromKey("NeedIPAndSubnetmask");
                 }
@@ -266,15 +266,15 @@ namespace NetworkTrayTool
 
             if (uxEnableAlternativeConfigRadioButton.Checked)
             {
-                TempBool = !string.IsNullOrEmpty(uxAlternateIPAddressTextbox.Text) && !string.IsNullOrEmpty(uxAlternateSubnetMaskTextbox.Text);
-                returnstring = returnstring && TempBool;
-                if (!TempBool && Message == string.Empty)
+                fieldsFilled = !string.IsNullOrEmpty(uxAlternateIPAddressTextbox.Text) && !string.IsNullOrEmpty(uxAlternateSubnetMaskTextbox.Text);
+                isValid = isValid && fieldsFilled;
+                if (!fieldsFilled && Message == string.Empty)
                 {
                     Message = AppText.GetValueFromKey("NeedAlternateIPAndSubnetmask");
                 }
             }
 
-            return returnstring;
+            return isValid;
         }
 
         private bool ValidIP(string IP, out IPAddress adr)
